@@ -69,7 +69,6 @@ internal sealed class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
     }
     internal static void move_computer() {
-        dist = Microsoft.SmallBasic.Library.Primitive.SetArrayValue((Microsoft.SmallBasic.Library.Primitive)0d, dist, computer_x + (Microsoft.SmallBasic.Library.Primitive)", " + computer_y);
         prev = Microsoft.SmallBasic.Library.Primitive.SetArrayValue((Microsoft.SmallBasic.Library.Primitive)"undefined", prev, computer_x + (Microsoft.SmallBasic.Library.Primitive)", " + computer_y);
         t = (Microsoft.SmallBasic.Library.Primitive)45d;
         while (true) {
@@ -105,6 +104,7 @@ internal sealed class _SmallBasicProgram {
             }
             t = t + (Microsoft.SmallBasic.Library.Primitive)10d;
         }
+        dist = Microsoft.SmallBasic.Library.Primitive.SetArrayValue((Microsoft.SmallBasic.Library.Primitive)0d, dist, computer_x + (Microsoft.SmallBasic.Library.Primitive)", " + computer_y);
         while (true) {
             if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((Microsoft.SmallBasic.Library.Array.GetItemCount(map) > (Microsoft.SmallBasic.Library.Primitive)0d))) {
                 break;
@@ -120,10 +120,7 @@ internal sealed class _SmallBasicProgram {
                 } else if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((distanceValue <= distanceLimit))) {
                     break;
                 }
-                while (true) {
-                    if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Array.ContainsValue(dist, z))) {
-                        break;
-                    }
+                if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Array.ContainsValue(dist, z))) {
                     t = (Microsoft.SmallBasic.Library.Primitive)45d;
                     while (true) {
                         Microsoft.SmallBasic.Library.Primitive scanRowValue = t;
@@ -165,15 +162,27 @@ internal sealed class _SmallBasicProgram {
                                     left = i - (Microsoft.SmallBasic.Library.Primitive)10d;
                                     if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(y == (Microsoft.SmallBasic.Library.Primitive)1d, Microsoft.SmallBasic.Library.Array.ContainsIndex(map, i + (Microsoft.SmallBasic.Library.Primitive)", " + up)))) {
                                         alt = Microsoft.SmallBasic.Library.Primitive.GetArrayValue(dist, i + (Microsoft.SmallBasic.Library.Primitive)", " + t) + (Microsoft.SmallBasic.Library.Primitive)1d;
-                                        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((alt > Microsoft.SmallBasic.Library.Primitive.GetArrayValue(dist, i + (Microsoft.SmallBasic.Library.Primitive)", " + up)))) {
+                                        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((alt < Microsoft.SmallBasic.Library.Primitive.GetArrayValue(dist, i + (Microsoft.SmallBasic.Library.Primitive)", " + up)))) {
                                             dist = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(alt, dist, i + (Microsoft.SmallBasic.Library.Primitive)", " + up);
                                             prev = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(i + (Microsoft.SmallBasic.Library.Primitive)", " + t, prev, i + (Microsoft.SmallBasic.Library.Primitive)", " + up);
                                         }
+                                    } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(y == (Microsoft.SmallBasic.Library.Primitive)2d, Microsoft.SmallBasic.Library.Array.ContainsIndex(map, right + (Microsoft.SmallBasic.Library.Primitive)", " + t)))) {
+                                        alt = Microsoft.SmallBasic.Library.Primitive.GetArrayValue(dist, i + (Microsoft.SmallBasic.Library.Primitive)", " + t) + (Microsoft.SmallBasic.Library.Primitive)1d;
+                                        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((alt < Microsoft.SmallBasic.Library.Primitive.GetArrayValue(dist, right + (Microsoft.SmallBasic.Library.Primitive)", " + t)))) {
+                                            dist = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(alt, dist, right + (Microsoft.SmallBasic.Library.Primitive)", " + t);
+                                            prev = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(i + (Microsoft.SmallBasic.Library.Primitive)", " + t, prev, right + (Microsoft.SmallBasic.Library.Primitive)", " + t);
+                                        }
                                     } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(y == (Microsoft.SmallBasic.Library.Primitive)3d, Microsoft.SmallBasic.Library.Array.ContainsIndex(map, i + (Microsoft.SmallBasic.Library.Primitive)", " + down)))) {
                                         alt = Microsoft.SmallBasic.Library.Primitive.GetArrayValue(dist, i + (Microsoft.SmallBasic.Library.Primitive)", " + t) + (Microsoft.SmallBasic.Library.Primitive)1d;
-                                        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((alt > Microsoft.SmallBasic.Library.Primitive.GetArrayValue(dist, i + (Microsoft.SmallBasic.Library.Primitive)", " + down)))) {
+                                        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((alt < Microsoft.SmallBasic.Library.Primitive.GetArrayValue(dist, i + (Microsoft.SmallBasic.Library.Primitive)", " + down)))) {
                                             dist = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(alt, dist, i + (Microsoft.SmallBasic.Library.Primitive)", " + down);
                                             prev = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(i + (Microsoft.SmallBasic.Library.Primitive)", " + t, prev, i + (Microsoft.SmallBasic.Library.Primitive)", " + down);
+                                        }
+                                    } else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_And(y == (Microsoft.SmallBasic.Library.Primitive)4d, Microsoft.SmallBasic.Library.Array.ContainsIndex(map, left + (Microsoft.SmallBasic.Library.Primitive)", " + t)))) {
+                                        alt = Microsoft.SmallBasic.Library.Primitive.GetArrayValue(dist, i + (Microsoft.SmallBasic.Library.Primitive)", " + t) + (Microsoft.SmallBasic.Library.Primitive)1d;
+                                        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((alt < Microsoft.SmallBasic.Library.Primitive.GetArrayValue(dist, left + (Microsoft.SmallBasic.Library.Primitive)", " + t)))) {
+                                            dist = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(alt, dist, left + (Microsoft.SmallBasic.Library.Primitive)", " + t);
+                                            prev = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(i + (Microsoft.SmallBasic.Library.Primitive)", " + t, prev, left + (Microsoft.SmallBasic.Library.Primitive)", " + t);
                                         }
                                     }
                                     Microsoft.SmallBasic.Library.TextWindow.WriteLine(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(dist, i + (Microsoft.SmallBasic.Library.Primitive)", " + t));
