@@ -16,7 +16,9 @@ namespace Microsoft.SmallBasic.Library {
                 return;
             }
             Console.WriteLine("Press any key to continue...");
-            if (Console.IsInputRedirected) {
+            // A key can be read only where both ends are a terminal; a test host keeps its terminal's
+            // input but not its output.
+            if (Console.IsInputRedirected || Console.IsOutputRedirected) {
                 Console.In.Read();
             } else {
                 Console.ReadKey(true);
