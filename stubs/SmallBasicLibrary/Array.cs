@@ -19,9 +19,9 @@ namespace Microsoft.SmallBasic.Library {
 
         public static void RemoveValue(Primitive array, Primitive index) => array.Items?.Remove(index.ToString());
 
-        public static Primitive ContainsIndex(Primitive array, Primitive index) => array.Items != null && array.Items.ContainsKey(index.ToString()) ? "True" : "False";
+        public static Primitive ContainsIndex(Primitive array, Primitive index) => Primitive.Truth(array.Items != null && array.Items.ContainsKey(index.ToString()));
 
-        public static Primitive ContainsValue(Primitive array, Primitive value) => array.Items != null && array.Items.Values.Any(item => Primitive.Equal(item, value)) ? "True" : "False";
+        public static Primitive ContainsValue(Primitive array, Primitive value) => Primitive.Truth(array.Items != null && array.Items.Values.Any(item => Primitive.Equal(item, value)));
 
         public static Primitive GetItemCount(Primitive array) => array.Items?.Count ?? 0;
     }

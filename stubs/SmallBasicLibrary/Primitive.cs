@@ -40,7 +40,7 @@ namespace Microsoft.SmallBasic.Library {
 
         internal static bool Equal(Primitive a, Primitive b) => a.isNumber && b.isNumber ? a.number == b.number : a.ToString() == b.ToString();
 
-        private static Primitive Truth(bool value) => value ? True : False;
+        internal static Primitive Truth(bool value) => value ? True : False;
 
         public static Primitive op_And(Primitive a, Primitive b) => Truth(ConvertToBoolean(a) && ConvertToBoolean(b));
         public static Primitive op_Or(Primitive a, Primitive b) => Truth(ConvertToBoolean(a) || ConvertToBoolean(b));
